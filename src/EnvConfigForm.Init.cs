@@ -100,7 +100,8 @@ namespace ui
 
 		private void ShowGraphics(EnvConfig config)
 		{
-			GraphicsFullscreenModeComboBox.SelectedIndex = config.FullscreenMode;
+			int mode = config.FullscreenMode;
+			GraphicsFullscreenModeComboBox.SelectedIndex = mode >= 0 && mode < GraphicsFullscreenModeComboBox.Items.Count ? mode : 0;
 		}
 
 		private void ShowSound(EnvConfig config)

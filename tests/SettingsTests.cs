@@ -56,6 +56,16 @@ namespace ui.Tests
 		}
 
 		[Fact]
+		public void GraphicsPageShowsTheFirstScreenWhenTheSavedOneIsGone()
+		{
+			EnvConfig saved = new EnvConfig();
+			saved.FullscreenMode = Screen.AllScreens.Length;
+			saved.Save();
+			Open();
+			Assert.Equal(0, Find<ComboBox>("GraphicsFullscreenModeComboBox").SelectedIndex);
+		}
+
+		[Fact]
 		public void SoundPageIsSavedAndResetShowsTheDefaults()
 		{
 			Open();

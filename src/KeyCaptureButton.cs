@@ -10,10 +10,16 @@ namespace ui
 		private static readonly KeysConverter converter = new KeysConverter();
 		private Keys key;
 
+		/// <summary>
+		/// いま押されたキーを割り当てたかどうかです。スペースキーは離すとボタンをクリックするので、離したときに入力待ちを終えます。
+		/// </summary>
+		private bool assigned;
+
 		public KeyCaptureButton(Button button) : base(button)
 		{
 			button.PreviewKeyDown += delegate(object sender, PreviewKeyDownEventArgs e) { e.IsInputKey |= Waiting; };
 			button.KeyDown += Button_KeyDown;
+			button.KeyUp += Button_KeyUp;
 		}
 
 		public Keys Key
@@ -44,9 +50,19 @@ namespace ui
 			if (captured != Keys.None)
 			{
 				Key = captured;
+				assigned = true;
 			}
 			e.Handled = true;
 			e.SuppressKeyPress = true;
+		}
+
+		private void Button_KeyUp(object sender, KeyEventArgs e)
+		{
+			if (assigned)
+			{
+				Key = key;
+				assigned = false;
+			}
 		}
 	}
 }

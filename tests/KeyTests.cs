@@ -44,6 +44,10 @@ namespace ui.Tests
 			Assert.Equal("Down", Find<Button>("Keyboard1UpButton").Text);
 			Key("Keyboard1UpButton", Keys.Q);
 			Assert.Equal("Down", Find<Button>("Keyboard1UpButton").Text);
+			Press("Keyboard1UpButton", Keys.Space);
+			Raise(Find<Button>("Keyboard1UpButton"), "OnKeyUp", new KeyEventArgs(Keys.Space));
+			Key("Keyboard1UpButton", Keys.Q);
+			Assert.Equal("Space", Find<Button>("Keyboard1UpButton").Text);
 		}
 
 		[Fact]

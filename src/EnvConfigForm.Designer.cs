@@ -996,10 +996,10 @@ namespace ui
 			// Keyboard1BLabel
 			// 
 			this.Keyboard1BLabel.AutoSize = true;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
+			this.InitializeKeyboard1To3();
+			this.InitializeKeyboard4Joypad1To2();
+			this.InitializeJoypad2To4();
+			this.InitializeMiscTenkey();
 		}
 		#endregion
 	}

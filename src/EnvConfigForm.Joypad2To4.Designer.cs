@@ -7,7 +7,7 @@ namespace ui
 		/// <summary>
 		/// Lays out controller pads 2 to 4; direction rapid-fire checkboxes start hidden.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeJoypad2To4()
 		{
 			// 
 			// Joypad2BLabel

@@ -9,7 +9,7 @@ namespace ui
 		/// <summary>
 		/// Pads 1 and 2 share one layout; pad 3 arranges buttons differently.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeKeyboard1To3()
 		{
 			this.Keyboard1BLabel.Location = new System.Drawing.Point(235, 132);
 			this.Keyboard1BLabel.Name = "Keyboard1BLabel";

@@ -7,7 +7,7 @@ namespace ui
 	public partial class EnvConfigForm : System.Windows.Forms.Form
 	{
 
-		private void InitializeComponentPart3()
+		private void InitializeKeyboard4Joypad1To2()
 		{
 			Keyboard3RightSuccCheckBox.Size = new Size(15, 14);
 			Keyboard3RightSuccCheckBox.TabIndex = 14;

@@ -9,7 +9,7 @@ namespace ui {
     /// <summary>
     /// Finishes form setup; layout resumes only after every control is configured.
     /// </summary>
-    private void InitializeComponentPart5() {
+    private void InitializeMiscTenkey() {
       this.Joypad4Button5SuccCheckBox.TabIndex = 38;
       this.Joypad4Button6SuccCheckBox.Location = new Point(147, 43);
       this.Joypad4Button6SuccCheckBox.Name = "Joypad4Button6SuccCheckBox";

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace ui

@@ -56,14 +56,14 @@ namespace ui
 			Tab.Controls.Add(TenkeyPage);
 			_KeyboardButton = new KeyboardButton[48];
 			_JoypadButton = new JoypadButton[48];
-			for (int i = 0; i < 48; i++)
+			for (int i = 0; i < _KeyboardButton.Length; i++)
 			{
-				string suffix = i % 12 < 4 ? "Button" : "";
+				string suffix = i % ControllerStems.Length < 4 ? "Button" : "";
 				_KeyboardButton[i] = new KeyboardButton((Button)ControllerControl("Keyboard", i, suffix), (CheckBox)ControllerControl("Keyboard", i, "SuccCheckBox"));
 				_JoypadButton[i] = new JoypadButton((Button)ControllerControl("Joypad", i, suffix), (CheckBox)ControllerControl("Joypad", i, "SuccCheckBox"));
 			}
 			_TenkeyButton = new TenkeyButton[10];
-			for (int digit = 0; digit < 10; digit++)
+			for (int digit = 0; digit < _TenkeyButton.Length; digit++)
 			{
 				_TenkeyButton[digit] = new TenkeyButton((Button)Controls.Find("Tenkey" + digit + "Button", true)[0]);
 			}
@@ -90,7 +90,7 @@ namespace ui
 		/// </summary>
 		private Control ControllerControl(string device, int index, string suffix)
 		{
-			return Controls.Find(device + (index / 12 + 1) + ControllerStems[index % 12] + suffix, true)[0];
+			return Controls.Find(device + (index / ControllerStems.Length + 1) + ControllerStems[index % ControllerStems.Length] + suffix, true)[0];
 		}
 
 		private void ShowSystem(EnvConfig config)
@@ -170,7 +170,7 @@ namespace ui
 			Config.SoundQuality = Array.FindIndex(SoundQualityRadioButtons, radio => radio.Checked);
 			Config.SoundVolume = SoundVolumeTrackBar.Value;
 			Config.FDDSeekSound = FDDSeekSoundCheckBox.Checked;
-			for (int i = 0; i < 48; i++)
+			for (int i = 0; i < _KeyboardButton.Length; i++)
 			{
 				Config.KeyboardKeys[i] = _KeyboardButton[i].Key;
 				Config.KeyboardSucc[i] = _KeyboardButton[i].Succ;
@@ -178,7 +178,7 @@ namespace ui
 				Config.JoypadSucc[i] = _JoypadButton[i].Succ;
 			}
 			Config.JoypadEnabled = EnableJoypadCheckBox.Checked;
-			for (int digit = 0; digit < 10; digit++)
+			for (int digit = 0; digit < _TenkeyButton.Length; digit++)
 			{
 				Config.TenkeyKeys[digit] = _TenkeyButton[digit].Key;
 			}
@@ -235,7 +235,7 @@ namespace ui
 				NativeMethods.JOYINFOEX info = new NativeMethods.JOYINFOEX();
 				info.dwSize = Marshal.SizeOf(info);
 				info.dwFlags = NativeMethods.JOY_RETURNBUTTONS;
-				if (NativeMethods.joyGetPosEx(i / 12, ref info) != NativeMethods.JOYERR_NOERROR)
+				if (NativeMethods.joyGetPosEx(i / ControllerStems.Length, ref info) != NativeMethods.JOYERR_NOERROR)
 				{
 					return;
 				}
